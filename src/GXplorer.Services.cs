@@ -346,6 +346,79 @@ namespace GXplorer.Services
       #endregion
       protected Assembly constructorCallingAssembly;
 	}
+	[DataContract(Name=@"gxpl_ConditionalStyle", Namespace="GXplorerServices")]
+	public class Sdtgxpl_ConditionalStyle_RESTInterface : GxGenericCollectionItem<Sdtgxpl_ConditionalStyle>, System.Web.SessionState.IRequiresSessionState
+	{
+		public Sdtgxpl_ConditionalStyle_RESTInterface( ) : base()
+		{
+		}
+		public Sdtgxpl_ConditionalStyle_RESTInterface( Sdtgxpl_ConditionalStyle psdt ) : base(psdt)
+		{
+		}
+		#region Json
+		[DataMember(Name="Operator", Order=0)]
+		public string gxTpr_Operator
+		{
+			get { 
+				return StringUtil.RTrim( sdt.gxTpr_Operator);
+			}
+			set { 
+				sdt.gxTpr_Operator = value;
+			}
+		}
+
+		[DataMember(Name="Value1", Order=1)]
+		public string gxTpr_Value1
+		{
+			get { 
+				return StringUtil.RTrim( sdt.gxTpr_Value1);
+			}
+			set { 
+				sdt.gxTpr_Value1 = value;
+			}
+		}
+
+		[DataMember(Name="Value2", Order=2)]
+		public string gxTpr_Value2
+		{
+			get { 
+				return StringUtil.RTrim( sdt.gxTpr_Value2);
+			}
+			set { 
+				sdt.gxTpr_Value2 = value;
+			}
+		}
+
+		[DataMember(Name="Style", Order=3)]
+		public string gxTpr_Style
+		{
+			get { 
+				return StringUtil.RTrim( sdt.gxTpr_Style);
+			}
+			set { 
+				sdt.gxTpr_Style = value;
+			}
+		}
+		#endregion
+		public Sdtgxpl_ConditionalStyle sdt
+		{
+			get { 
+				return (Sdtgxpl_ConditionalStyle)Sdt;
+			}
+			set { 
+				Sdt = value;
+			}
+		}
+
+		[OnDeserializing]
+		void checkSdt( StreamingContext ctx )
+		{
+			if ( sdt == null )
+			{
+				sdt = new Sdtgxpl_ConditionalStyle() ;
+			}
+		}
+	}
 }
 namespace GXplorer.Services
 {
@@ -621,6 +694,68 @@ namespace GXplorer.Services
       protected bool gxTv_Sdtgxpl_ValueStyle_Propagate;
       #endregion
       protected Assembly constructorCallingAssembly;
+	}
+	[DataContract(Name=@"gxpl_ValueStyle", Namespace="GXplorerServices")]
+	public class Sdtgxpl_ValueStyle_RESTInterface : GxGenericCollectionItem<Sdtgxpl_ValueStyle>, System.Web.SessionState.IRequiresSessionState
+	{
+		public Sdtgxpl_ValueStyle_RESTInterface( ) : base()
+		{
+		}
+		public Sdtgxpl_ValueStyle_RESTInterface( Sdtgxpl_ValueStyle psdt ) : base(psdt)
+		{
+		}
+		#region Json
+		[DataMember(Name="Value", Order=0)]
+		public string gxTpr_Value
+		{
+			get { 
+				return StringUtil.RTrim( sdt.gxTpr_Value);
+			}
+			set { 
+				sdt.gxTpr_Value = value;
+			}
+		}
+
+		[DataMember(Name="Style", Order=1)]
+		public string gxTpr_Style
+		{
+			get { 
+				return StringUtil.RTrim( sdt.gxTpr_Style);
+			}
+			set { 
+				sdt.gxTpr_Style = value;
+			}
+		}
+
+		[DataMember(Name="Propagate", Order=2)]
+		public bool gxTpr_Propagate
+		{
+			get { 
+				return sdt.gxTpr_Propagate;
+			}
+			set { 
+				sdt.gxTpr_Propagate = value;
+			}
+		}
+		#endregion
+		public Sdtgxpl_ValueStyle sdt
+		{
+			get { 
+				return (Sdtgxpl_ValueStyle)Sdt;
+			}
+			set { 
+				Sdt = value;
+			}
+		}
+
+		[OnDeserializing]
+		void checkSdt( StreamingContext ctx )
+		{
+			if ( sdt == null )
+			{
+				sdt = new Sdtgxpl_ValueStyle() ;
+			}
+		}
 	}
 }
 namespace GXplorer.Services

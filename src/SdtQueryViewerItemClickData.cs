@@ -811,4 +811,121 @@ namespace GXplorer.Services
 
    }
 
+   [XmlRoot(ElementName="QueryViewerItemClickData.Filter")]
+   [XmlType(TypeName="QueryViewerItemClickData.Filter" , Namespace="GXplorerServices" )]
+   [Serializable]
+   [XmlSerializerFormat]
+   public class SdtQueryViewerItemClickData_Filter : GxUserType
+   {
+      protected short readOk;
+      protected short nOutParmCount;
+      protected string sTagName;
+      protected Assembly constructorCallingAssembly;
+
+      public SdtQueryViewerItemClickData_Filter( )
+      {
+         constructorCallingAssembly = Assembly.GetCallingAssembly();
+         initialize();
+      }
+
+      public SdtQueryViewerItemClickData_Filter(IGxContext context)
+      {
+         this.context = context;
+         constructorCallingAssembly = Assembly.GetCallingAssembly();
+         initialize();
+      }
+
+
+      public override string ToXml(bool includeHeader, bool includeState, string name, string sNameSpace)
+      {
+         string outStr;
+         XmlSerializer ser = new XmlSerializer(this.GetType(), sNameSpace);
+         MemoryStream stream = new MemoryStream();
+         XmlWriter writer =
+         XmlWriter.Create(stream, new XmlWriterSettings() {OmitXmlDeclaration = !includeHeader});
+         XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+         ns.Add("", sNameSpace);
+         ser.Serialize(writer, this, ns);
+         stream.Seek(0, SeekOrigin.Begin);
+         StreamReader reader = new StreamReader(stream);
+         outStr = reader.ReadToEnd();
+         stream.Close();
+         return outStr;
+      }
+
+      public override void FromXml( string s ,string name )
+      {
+         if ( s.Trim().Length == 0 )
+            return;
+         // The filter holds no members, so there is nothing to copy once the text has been read.
+         XmlSerializer ser = new XmlSerializer(this.GetType(),"GXplorerServices");
+         System.IO.TextReader reader = new System.IO.StringReader(s);
+         ser.Deserialize(reader);
+         reader.Close();
+      }
+
+      public override short readxml( GeneXus.XML.GXXMLReader oReader ,string sName )
+      {
+         short RC = (short)(1);
+         sTagName = oReader.Name;
+         if ( oReader.IsSimple == 0 )
+         {
+            RC = oReader.Read() ;
+            nOutParmCount = 0 ;
+            // The filter holds no members, so any child element is unknown and ends the read.
+            while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && (RC > 0) )
+            {
+               readOk = 0;
+               nOutParmCount = (short)(nOutParmCount+1);
+               if ( readOk == 0 )
+               {
+                  context.sSOAPErrMsg += "Error reading " + sTagName + StringUtil.NewLine() ;
+                  RC = (short)(nOutParmCount*-1);
+               }
+            }
+         }
+         return RC ;
+      }
+
+      public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,string sName ,string sNameSpace )
+      {
+         writexml(oWriter, sName, sNameSpace, true);
+      }
+
+      public override void writexml( GeneXus.XML.GXXMLWriter oWriter ,string sName ,string sNameSpace ,bool sIncludeState)
+      {
+         if ( string.IsNullOrEmpty(StringUtil.RTrim( sName)) )
+         {
+            sName = "QueryViewerItemClickData.Filter";
+         }
+         if ( string.IsNullOrEmpty(StringUtil.RTrim( sNameSpace)) )
+         {
+            sNameSpace = "GXplorerServices";
+         }
+         oWriter.WriteStartElement(sName) ;
+         if ( StringUtil.StrCmp(StringUtil.Left( sNameSpace, 10), "[*:nosend]") != 0 )
+         {
+            oWriter.WriteAttribute("xmlns", sNameSpace);
+         }
+         oWriter.WriteEndElement();
+      }
+
+      public override void ToJSON( )
+      {
+         ToJSON(true) ;
+      }
+
+      public override void ToJSON(bool includeState)
+      {
+         return  ;
+      }
+
+      public void initialize( )
+      {
+         sTagName = "";
+         return  ;
+      }
+
+   }
+
 }

@@ -11,6 +11,7 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using System.IO;
 using System.ServiceModel;
+using System.Runtime.Serialization;
 
 namespace GXplorer.Services
 {
@@ -251,6 +252,58 @@ namespace GXplorer.Services
 
 		protected string sTagName;
 		protected System.Reflection.Assembly constructorCallingAssembly;
+	}
+
+	[DataContract(Name=@"gxpl_AppSetting", Namespace="GXplorerServices")]
+	public class Sdtgxpl_AppSetting_RESTInterface : GxGenericCollectionItem<Sdtgxpl_AppSetting>, System.Web.SessionState.IRequiresSessionState
+	{
+		public Sdtgxpl_AppSetting_RESTInterface( ) : base()
+		{
+		}
+		public Sdtgxpl_AppSetting_RESTInterface( Sdtgxpl_AppSetting psdt ) : base(psdt)
+		{
+		}
+		#region Json
+		[DataMember(Name="Key", Order=0)]
+		public string gxTpr_Key
+		{
+			get { 
+				return StringUtil.RTrim( sdt.gxTpr_Key);
+			}
+			set { 
+				sdt.gxTpr_Key = value;
+			}
+		}
+
+		[DataMember(Name="Value", Order=1)]
+		public string gxTpr_Value
+		{
+			get { 
+				return StringUtil.RTrim( sdt.gxTpr_Value);
+			}
+			set { 
+				sdt.gxTpr_Value = value;
+			}
+		}
+		#endregion
+		public Sdtgxpl_AppSetting sdt
+		{
+			get { 
+				return (Sdtgxpl_AppSetting)Sdt;
+			}
+			set { 
+				Sdt = value;
+			}
+		}
+
+		[OnDeserializing]
+		void checkSdt( StreamingContext ctx )
+		{
+			if ( sdt == null )
+			{
+				sdt = new Sdtgxpl_AppSetting() ;
+			}
+		}
 	}
 
 }
