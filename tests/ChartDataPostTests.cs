@@ -49,16 +49,7 @@ public class ChartDataPostTests
 	[Fact]
 	public void PostXmlAndSoapRoundTrips()
 	{
-		Sdtgxpl_ChartDataPostInfo post = NewPost();
-		string xml = Ways.Xml(post);
-		string expected = post.ToJSonString();
-		Sdtgxpl_ChartDataPostInfo fromXml = new Sdtgxpl_ChartDataPostInfo(context);
-		fromXml.FromXml(xml, "");
-		Assert.Equal("Arial", fromXml.gxTpr_Fontfamily);
-		Assert.Equal(expected, fromXml.ToJSonString());
-		Sdtgxpl_ChartDataPostInfo fromSoap = new Sdtgxpl_ChartDataPostInfo(context);
-		Assert.Equal(1, Ways.ReadSoap(fromSoap, Ways.Soap(post)));
-		Assert.Equal(expected, fromSoap.ToJSonString());
+		Ways.AssertXmlAndSoapRoundTrip(NewPost(), context);
 	}
 
 	[Fact]

@@ -100,14 +100,8 @@ public class FieldTests
 	public void GroupingRoundTrips()
 	{
 		Sdtgxpl_Field_Grouping grouping = NewGrouping();
-		string expected = grouping.ToJSonString();
-		Sdtgxpl_Field_Grouping fromXml = new Sdtgxpl_Field_Grouping(context);
-		fromXml.FromXml(Ways.Xml(grouping), "");
-		Assert.Equal(expected, fromXml.ToJSonString());
-		Sdtgxpl_Field_Grouping fromSoap = new Sdtgxpl_Field_Grouping(context);
-		Assert.Equal(1, Ways.ReadSoap(fromSoap, Ways.Soap(grouping)));
-		Assert.Equal(expected, fromSoap.ToJSonString());
-		Assert.Equal(expected, Ways.Rest(new Sdtgxpl_Field_Grouping_RESTInterface(grouping)).sdt.ToJSonString());
+		Ways.AssertXmlAndSoapRoundTrip(grouping, context);
+		Assert.Equal(grouping.ToJSonString(), Ways.Rest(new Sdtgxpl_Field_Grouping_RESTInterface(grouping)).sdt.ToJSonString());
 	}
 
 	[Fact]
@@ -122,16 +116,8 @@ public class FieldTests
 	[Fact]
 	public void StylesRoundTrip()
 	{
-		GxUserType[] styles = { NewConditionalStyle(">=", "5"), NewValueStyle() };
-		foreach (GxUserType style in styles)
-		{
-			GxUserType fromXml = (GxUserType)System.Activator.CreateInstance(style.GetType(), context);
-			fromXml.FromXml(Ways.Xml(style), "");
-			Assert.Equal(style.ToJSonString(), fromXml.ToJSonString());
-			GxUserType fromSoap = (GxUserType)System.Activator.CreateInstance(style.GetType(), context);
-			Assert.Equal(1, Ways.ReadSoap(fromSoap, Ways.Soap(style)));
-			Assert.Equal(style.ToJSonString(), fromSoap.ToJSonString());
-		}
+		Ways.AssertXmlAndSoapRoundTrip(NewConditionalStyle(">=", "5"), context);
+		Ways.AssertXmlAndSoapRoundTrip(NewValueStyle(), context);
 	}
 
 	[Fact]

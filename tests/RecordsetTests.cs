@@ -51,12 +51,7 @@ public class RecordsetTests
 	{
 		Sdtgxpl_Recordset recordset = NewRecordset();
 		string expected = recordset.ToJSonString();
-		Sdtgxpl_Recordset fromXml = new Sdtgxpl_Recordset(context);
-		fromXml.FromXml(Ways.Xml(recordset), "");
-		Assert.Equal(expected, fromXml.ToJSonString());
-		Sdtgxpl_Recordset fromSoap = new Sdtgxpl_Recordset(context);
-		Assert.Equal(1, Ways.ReadSoap(fromSoap, Ways.Soap(recordset)));
-		Assert.Equal(expected, fromSoap.ToJSonString());
+		Ways.AssertXmlAndSoapRoundTrip(recordset, context);
 		Assert.Equal(expected, Ways.Rest(new Sdtgxpl_Recordset_RESTInterface(recordset)).sdt.ToJSonString());
 		Assert.Equal("{\"ErrDsc\":\"partial\",\"FieldNames\":[\"Country\",\"Sales\"],\"Rows\":[{},{}]}", expected);
 	}
@@ -67,12 +62,7 @@ public class RecordsetTests
 		SdtQueryViewerItemClickData click = NewClick();
 		string expected = click.ToJSonString();
 		Assert.Equal("{\"Name\":\"Country\",\"Axis\":\"Rows\",\"Value\":\"Uruguay\",\"Context\":[{\"Name\":\"Year\",\"Values\":[\"Year1\",\"Year2\"]},{\"Name\":\"Month\",\"Values\":[\"Month1\",\"Month2\"]}],\"Filters\":[{}]}", expected);
-		SdtQueryViewerItemClickData fromXml = new SdtQueryViewerItemClickData(context);
-		fromXml.FromXml(Ways.Xml(click), "");
-		Assert.Equal(expected, fromXml.ToJSonString());
-		SdtQueryViewerItemClickData fromSoap = new SdtQueryViewerItemClickData(context);
-		Assert.Equal(1, Ways.ReadSoap(fromSoap, Ways.Soap(click)));
-		Assert.Equal(expected, fromSoap.ToJSonString());
+		Ways.AssertXmlAndSoapRoundTrip(click, context);
 	}
 
 	[Fact]
@@ -80,12 +70,7 @@ public class RecordsetTests
 	{
 		Sdtgxpl_AppSetting setting = NewSetting();
 		Assert.Equal("{\"Key\":\"Theme\",\"Value\":\"Dark\"}", setting.ToJSonString());
-		Sdtgxpl_AppSetting fromXml = new Sdtgxpl_AppSetting(context);
-		fromXml.FromXml(Ways.Xml(setting), "");
-		Assert.Equal("Dark", fromXml.gxTpr_Value);
-		Sdtgxpl_AppSetting fromSoap = new Sdtgxpl_AppSetting(context);
-		Assert.Equal(1, Ways.ReadSoap(fromSoap, Ways.Soap(setting)));
-		Assert.Equal("Theme", fromSoap.gxTpr_Key);
+		Ways.AssertXmlAndSoapRoundTrip(setting, context);
 	}
 
 	[Fact]

@@ -1,7 +1,10 @@
+using System;
 using System.IO;
 using System.Runtime.Serialization.Json;
+using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
+using Xunit;
 
 /// <summary>
 /// The ways a caller runs an SDT, as ../shared/JOBS.md gives them.
@@ -37,5 +40,21 @@ static class Ways
 		serializer.WriteObject(stream, rest);
 		stream.Position = 0;
 		return (T)serializer.ReadObject(stream);
+	}
+
+	/// <summary>
+	/// Reads the SDT back from its XML text and from its SOAP text, each into a new SDT of its
+	/// type, and checks that both come back with the same JSON.
+	/// </summary>
+	public static void AssertXmlAndSoapRoundTrip(GxUserType sdt, IGxContext context)
+	{
+		string xml = Xml(sdt);
+		string expected = sdt.ToJSonString();
+		GxUserType fromXml = (GxUserType)Activator.CreateInstance(sdt.GetType(), context);
+		fromXml.FromXml(xml, "");
+		Assert.Equal(expected, fromXml.ToJSonString());
+		GxUserType fromSoap = (GxUserType)Activator.CreateInstance(sdt.GetType(), context);
+		Assert.Equal(1, ReadSoap(fromSoap, Soap(sdt)));
+		Assert.Equal(expected, fromSoap.ToJSonString());
 	}
 }
