@@ -136,8 +136,8 @@ namespace GXplorer.Services
 						}
 						GXSoapError = oReader.Read();
 					}
-					// The counter rises once per pass, so the error code tells which child was not
-					// recognised: the third unknown element gives -3.
+					// The counter rises once per pass, so the error code tells the pass on which a
+					// child was not recognised: failing on the third pass gives -3.
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// A child matching none of the names leaves readOk at 0; the message is
 					// appended to the context and the negative code ends the loop.
@@ -529,8 +529,8 @@ namespace GXplorer.Services
 						}
 						GXSoapError = oReader.Read();
 					}
-					// The counter rises once per pass, so the error code tells which child was not
-					// recognised: the third unknown element gives -3.
+					// The counter rises once per pass, so the error code tells the pass on which a
+					// child was not recognised: failing on the third pass gives -3.
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{

@@ -72,8 +72,8 @@ namespace GXplorer.Services
          stream.Seek(0, SeekOrigin.Begin);
          StreamReader reader = new StreamReader(stream);
          outStr = reader.ReadToEnd();
-         // The writer is not flushed before the stream is rewound, so the output depends on what
-         // XmlWriter has already pushed to the stream.
+         // Serialize flushes the writer before it returns, so the stream already held the whole
+         // document when it was rewound.
          stream.Close();
          return outStr;
       }
@@ -182,9 +182,9 @@ namespace GXplorer.Services
                   }
                   RC = oReader.Read() ;
                }
-               // nOutParmCount counts the child nodes visited, so a failure yields a negative RC
-               // equal to minus the position of the offending node. Example: an unknown third
-               // child returns -3 and ends the loop.
+               // nOutParmCount counts the passes, so a failure yields a negative RC equal to minus
+               // the pass that met the offending node. Example: an unknown child met on the third
+               // pass returns -3 and ends the loop.
                nOutParmCount = (short)(nOutParmCount+1);
                // A child whose local name matches none of the known fields leaves readOk at 0,
                // which appends to the SOAP error message and stops reading.

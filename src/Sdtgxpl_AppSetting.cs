@@ -87,8 +87,8 @@ namespace GXplorer.Services
 
 		/// <summary>
 		/// Returns a positive value on success. When an element matches neither Key nor Value, it
-		/// returns the negative count of elements read, for example -3 if the third one was
-		/// unknown.
+		/// returns the negated number of the pass that met it, for example -3 if it was met on the
+		/// third pass.
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader , string sName )
 		{
@@ -121,8 +121,7 @@ namespace GXplorer.Services
 						}
 						RETURN_VALUE = oReader.Read() ;
 					}
-					// Counts every element visited, known or not, so the error code points at the
-					// failing one.
+					// Counts the passes, so the error code tells on which pass reading failed.
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{

@@ -377,8 +377,8 @@ namespace GXplorer.Services
 						// replacing it, so messages from nested readers are kept.
 						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( );
 						// The error is returned as the negated pass count. For example, an unknown
-						// third child gives -3, and the caller can tell it apart from the positive
-						// success codes.
+						// child met on the third pass gives -3, and the caller can tell it apart from
+						// the positive success codes.
 						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}

@@ -58,8 +58,8 @@ namespace GXplorer.Services
 			ns.Add(string.Empty, sNameSpace);
 
 			xmlSerializer.Serialize(writer, this, ns);
-			// The writer is never flushed or closed before the rewind. Output still buffered in
-			// the XmlWriter is not yet in mem when it is read back.
+			// Serialize flushes the writer before it returns, so mem holds the whole document
+			// when it is rewound and read back.
 			mem.Seek(0, System.IO.SeekOrigin.Begin);
 			System.IO.StreamReader sr = new System.IO.StreamReader(mem);
 			sXMLString = sr.ReadToEnd();
@@ -235,8 +235,8 @@ namespace GXplorer.Services
 			if ( readOk == 0 )
 			{
 				context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-				// Returns a negative count so the caller can tell how many elements were consumed
-				// before the failure. For example, failing on the third pass gives -3. The message
+				// Returns the negated pass count so the caller can tell on which pass reading
+				// failed. For example, failing on the third pass gives -3. The message
 				// is appended to context.sSOAPErrMsg rather than thrown, so reading stops without
 				// an exception.
 				GX_Node = (short)(nOutParmCount*-1);

@@ -123,10 +123,10 @@ namespace GXplorer.Services
 						}
 						ret = oReader.Read();
 					}
-					// Counts elements visited so a failure can report which one went wrong.
+					// Counts the passes so a failure can report on which one reading went wrong.
 					nOutParmCount = (short)(nOutParmCount + 1);
 					// An element matching none of ErrDsc, FieldNames or Rows stops the read: ret
-					// becomes minus the element's position, e.g. -3 for the third, and the loop
+					// becomes minus the pass count, e.g. -3 on the third pass, and the loop
 					// exits because ret is no longer positive.
 					if ( readOk == 0 )
 					{
