@@ -68,26 +68,26 @@ namespace GXplorer.Services
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-		 short GX_Node = 1;
+		 short GXSoapError = 1;
 
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-			GX_Node = (short)(oReader.Read());
+			GXSoapError = (short)(oReader.Read());
 			nOutParmCount = 0;
 			// The type holds no members, so any child element is unknown and ends the read.
-			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (GX_Node > 0) )
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (GXSoapError > 0) )
 			{
 				readOk = 0;
 			nOutParmCount = (short)(nOutParmCount + 1);
 			if ( readOk == 0 )
 			{
 				context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
-				GX_Node = (short)(nOutParmCount*-1);
+				GXSoapError = (short)(nOutParmCount*-1);
 			}
 		}
 			}
-			return GX_Node ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{

@@ -102,17 +102,17 @@ namespace GXplorer.Services
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)
 		{
-		 short GX_Node = 1;
+		 short GXSoapError = 1;
 
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-			GX_Node = (short)(oReader.Read());
+			GXSoapError = (short)(oReader.Read());
 			nOutParmCount = 0;
 			// Loop until the closing tag that matches the start tag, or until the reader reports
-			// end or error (GX_Node <= 0). A NodeType of 1 with the same name is a nested start
+			// end or error (GXSoapError <= 0). A NodeType of 1 with the same name is a nested start
 			// element, so the loop keeps going past it.
-			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (GX_Node > 0) )
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (GXSoapError > 0) )
 			{
 				readOk = 0;
 			// Each test runs in sequence on the current node, and a match advances the reader.
@@ -123,111 +123,111 @@ namespace GXplorer.Services
 				// Only the exact strings "true" or "1" give true. Any other text, including "True"
 				// or an empty value, gives false.
 				gxTv_Sdtgxpl_Field_Grouping_Groupbyyear = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
-				if ( GX_Node > 0 )
+				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GX_Node = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "YearTitle") )
 			{
 				gxTv_Sdtgxpl_Field_Grouping_Yeartitle = oReader.Value;
-				if ( GX_Node > 0 )
+				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GX_Node = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "GroupBySemester") )
 			{
 				gxTv_Sdtgxpl_Field_Grouping_Groupbysemester = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
-				if ( GX_Node > 0 )
+				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GX_Node = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "SemesterTitle") )
 			{
 				gxTv_Sdtgxpl_Field_Grouping_Semestertitle = oReader.Value;
-				if ( GX_Node > 0 )
+				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GX_Node = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "GroupByQuarter") )
 			{
 				gxTv_Sdtgxpl_Field_Grouping_Groupbyquarter = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
-				if ( GX_Node > 0 )
+				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GX_Node = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "QuarterTitle") )
 			{
 				gxTv_Sdtgxpl_Field_Grouping_Quartertitle = oReader.Value;
-				if ( GX_Node > 0 )
+				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GX_Node = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "GroupByMonth") )
 			{
 				gxTv_Sdtgxpl_Field_Grouping_Groupbymonth = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
-				if ( GX_Node > 0 )
+				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GX_Node = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "MonthTitle") )
 			{
 				gxTv_Sdtgxpl_Field_Grouping_Monthtitle = oReader.Value;
-				if ( GX_Node > 0 )
+				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GX_Node = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "GroupByDayOfWeek") )
 			{
 				gxTv_Sdtgxpl_Field_Grouping_Groupbydayofweek = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
-				if ( GX_Node > 0 )
+				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GX_Node = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "DayOfWeekTitle") )
 			{
 				gxTv_Sdtgxpl_Field_Grouping_Dayofweektitle = oReader.Value;
-				if ( GX_Node > 0 )
+				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GX_Node = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "HideValue") )
 			{
 				gxTv_Sdtgxpl_Field_Grouping_Hidevalue = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
-				if ( GX_Node > 0 )
+				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GX_Node = (short)(oReader.Read());
+				GXSoapError = (short)(oReader.Read());
 			}
 			nOutParmCount = (short)(nOutParmCount + 1);
 			// readOk stays 0 only when no known element name matched on this pass. Any unknown
@@ -239,11 +239,11 @@ namespace GXplorer.Services
 				// failed. For example, failing on the third pass gives -3. The message
 				// is appended to context.sSOAPErrMsg rather than thrown, so reading stops without
 				// an exception.
-				GX_Node = (short)(nOutParmCount*-1);
+				GXSoapError = (short)(nOutParmCount*-1);
 			}
 		}
 			}
-			return GX_Node ;
+			return GXSoapError ;
 		}
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
 		{
