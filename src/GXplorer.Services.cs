@@ -94,8 +94,8 @@ namespace GXplorer.Services
 				nOutParmCount = 0 ;
 				// The loop stops on the closing tag of the element it started on, or as soon as a
 				// read fails; a child element with the same name as the outer tag does not stop
-				// it, because its node type is 1.
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
+				// it, because its node type is ELEMENT.
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					// Each name is checked in turn against the current node, and each match reads
@@ -496,8 +496,8 @@ namespace GXplorer.Services
 				nOutParmCount = 0 ;
 				// The loop stops on the closing tag of the element it started on, or as soon as a
 				// read fails; a child element with the same name as the outer tag does not stop
-				// it, because its node type is 1.
-				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
+				// it, because its node type is ELEMENT.
+				while ( ( (StringUtil.StrCmp(oReader.Name, sTagName) != 0) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Value") )

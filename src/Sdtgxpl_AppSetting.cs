@@ -100,7 +100,7 @@ namespace GXplorer.Services
 				nOutParmCount = (short)(0);
 				// Loops until the closing tag of the start element comes back, which is a node
 				// with the same name that is not an element start, or until the reader runs out.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( RETURN_VALUE > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && ( RETURN_VALUE > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Key") )

@@ -89,7 +89,7 @@ namespace GXplorer.Services
 			{
 				GXSoapError = (short)(oReader.Read());
 				nOutParmCount = (short)(0);
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GeneXus.XML.GXXMLReader.ELEMENT ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = (short)(0);
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ApplicationNamespace") )

@@ -114,9 +114,9 @@ namespace GXplorer.Services
 				nOutParmCount = (short)(0);
 				// Loop until the closing tag that matches the element this read started on. A
 				// start tag with the same name as the outer element still counts as a child,
-				// because its NodeType is 1. The loop also stops as soon as a read returns a
+				// because its NodeType is ELEMENT. The loop also stops as soon as a read returns a
 				// non-positive value.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && ( GXSoapError > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GeneXus.XML.GXXMLReader.ELEMENT ) ) && ( GXSoapError > 0 ) )
 				{
 					// Each pass has to match at least one known child element. If none matches,
 					// readOk stays 0 and the pass is reported as an error below.

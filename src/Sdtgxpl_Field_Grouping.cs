@@ -110,9 +110,9 @@ namespace GXplorer.Services
 			GXSoapError = (short)(oReader.Read());
 			nOutParmCount = 0;
 			// Loop until the closing tag that matches the start tag, or until the reader reports
-			// end or error (GXSoapError <= 0). A NodeType of 1 with the same name is a nested start
+			// end or error (GXSoapError <= 0). A NodeType of ELEMENT with the same name is a nested start
 			// element, so the loop keeps going past it.
-			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (GXSoapError > 0) )
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && (GXSoapError > 0) )
 			{
 				readOk = 0;
 			// Each test runs in sequence on the current node, and a match advances the reader.

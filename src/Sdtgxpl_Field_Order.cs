@@ -76,7 +76,7 @@ namespace GXplorer.Services
 			GXSoapError = (short)(oReader.Read());
 			nOutParmCount = 0;
 			// The type holds no members, so any child element is unknown and ends the read.
-			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == 1 ) ) && (GXSoapError > 0) )
+			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && (GXSoapError > 0) )
 			{
 				readOk = 0;
 			nOutParmCount = (short)(nOutParmCount + 1);

@@ -77,8 +77,8 @@ namespace GXplorer.Services
 				ret = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the element that was open on entry; a start tag
-				// with the same name (NodeType 1) does not end the loop.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && ret > 0)
+				// with the same name (NodeType ELEMENT) does not end the loop.
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == GeneXus.XML.GXXMLReader.ELEMENT)) && ret > 0)
 				{
 					readOk = 0;
 

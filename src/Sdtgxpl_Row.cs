@@ -62,7 +62,7 @@ namespace GXplorer.Services
 				ret = oReader.Read();
 				nOutParmCount = 0;
 				// The row holds no members, so any child element is unknown and ends the read.
-				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == 1)) && ret > 0)
+				while ((StringUtil.StrCmp(oReader.Name, sTagName) != 0 || (oReader.NodeType == GeneXus.XML.GXXMLReader.ELEMENT)) && ret > 0)
 				{
 					readOk = 0;
 					nOutParmCount = (short)(nOutParmCount + 1);
