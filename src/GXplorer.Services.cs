@@ -183,7 +183,7 @@ namespace GXplorer.Services
 			}
 			else
 			{
-				sNameSpace = StringUtil.Right( sNameSpace, (short)(StringUtil.Len( sNameSpace)-10));
+				sNameSpace = StringUtil.Right( sNameSpace, StringUtil.Len( sNameSpace)-10);
 			}
 			// Values are written with trailing blanks removed, so text padded at the end does not
 			// keep its padding.
@@ -522,7 +522,7 @@ namespace GXplorer.Services
 					{
 						// Only "true" or "1" read as true; any other text, including "True" or an
 						// empty value, becomes false.
-						gxTv_Sdtgxpl_ValueStyle_Propagate = (bool)(GeneXus.Utils.StringUtil.StrCmp(oReader.Value, "true")==0||GeneXus.Utils.StringUtil.StrCmp(oReader.Value, "1")==0);
+						gxTv_Sdtgxpl_ValueStyle_Propagate = GeneXus.Utils.StringUtil.StrCmp(oReader.Value, "true")==0||GeneXus.Utils.StringUtil.StrCmp(oReader.Value, "1")==0;
 						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
@@ -572,7 +572,7 @@ namespace GXplorer.Services
 			}
 			else
 			{
-				sNameSpace = StringUtil.Right( sNameSpace, (short)(StringUtil.Len( sNameSpace)-10));
+				sNameSpace = StringUtil.Right( sNameSpace, StringUtil.Len( sNameSpace)-10);
 			}
 			oWriter.WriteElement("Value", StringUtil.RTrim( gxTv_Sdtgxpl_ValueStyle_Value));
 			if ( StringUtil.StrCmp(sNameSpace, "GXplorerServices") != 0 )

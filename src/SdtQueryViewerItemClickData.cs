@@ -105,7 +105,7 @@ namespace GXplorer.Services
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,string sName )
       {
-         short RC = (short)(1);
+         short RC = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
@@ -226,7 +226,7 @@ namespace GXplorer.Services
          }
          else
          {
-            sNameSpace = StringUtil.Right( sNameSpace, (short)(StringUtil.Len( sNameSpace)-10));
+            sNameSpace = StringUtil.Right( sNameSpace, StringUtil.Len( sNameSpace)-10);
          }
          // String fields are right-trimmed on output, so trailing spaces do not survive an XML
          // round trip.
@@ -605,7 +605,7 @@ namespace GXplorer.Services
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,string sName )
       {
-         short RC = (short)(1);
+         short RC = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {
@@ -678,7 +678,7 @@ namespace GXplorer.Services
          {
             // Strips the nosend marker as in the parent type, so nested Element entries inherit
             // the parent's namespace without redeclaring it.
-            sNameSpace = StringUtil.Right( sNameSpace, (short)(StringUtil.Len( sNameSpace)-10));
+            sNameSpace = StringUtil.Right( sNameSpace, StringUtil.Len( sNameSpace)-10);
          }
          oWriter.WriteElement("Name", StringUtil.RTrim( gxTv_SdtQueryViewerItemClickData_Element_Name));
          if ( StringUtil.StrCmp(sNameSpace, "GXplorerServices") != 0 )
@@ -866,7 +866,7 @@ namespace GXplorer.Services
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,string sName )
       {
-         short RC = (short)(1);
+         short RC = 1;
          sTagName = oReader.Name;
          if ( oReader.IsSimple == 0 )
          {

@@ -97,18 +97,18 @@ namespace GXplorer.Services
 			if ( oReader.IsSimple == 0 )
 			{
 				RETURN_VALUE = oReader.Read();
-				nOutParmCount = (short)(0);
+				nOutParmCount = 0;
 				// Loops until the closing tag of the start element comes back, which is a node
 				// with the same name that is not an element start, or until the reader runs out.
 				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && ( RETURN_VALUE > 0 ) )
 				{
-					readOk = (short)(0);
+					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Key") )
 					{
 						gxTv_Sdtgxpl_AppSetting_Key = oReader.Value ;
 						if ( RETURN_VALUE > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
 						RETURN_VALUE = oReader.Read() ;
 					}
@@ -117,7 +117,7 @@ namespace GXplorer.Services
 						gxTv_Sdtgxpl_AppSetting_Value = oReader.Value ;
 						if ( RETURN_VALUE > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
 						RETURN_VALUE = oReader.Read() ;
 					}
@@ -156,7 +156,7 @@ namespace GXplorer.Services
 			}
 			else
 			{
-				sNameSpace = StringUtil.Right( sNameSpace, (short)(StringUtil.Len( sNameSpace)-10));
+				sNameSpace = StringUtil.Right( sNameSpace, StringUtil.Len( sNameSpace)-10);
 			}
 			// Trailing blanks are trimmed from the key and value on output.
 			oWriter.WriteElement("Key", StringUtil.RTrim( gxTv_Sdtgxpl_AppSetting_Key));

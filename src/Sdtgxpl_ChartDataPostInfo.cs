@@ -87,28 +87,28 @@ namespace GXplorer.Services
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				GXSoapError = (short)(oReader.Read());
-				nOutParmCount = (short)(0);
+				GXSoapError = oReader.Read();
+				nOutParmCount = 0;
 				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GeneXus.XML.GXXMLReader.ELEMENT ) ) && ( GXSoapError > 0 ) )
 				{
-					readOk = (short)(0);
+					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ApplicationNamespace") )
 					{
 						gxTv_Sdtgxpl_ChartDataPostInfo_Applicationnamespace = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ObjectName") )
 					{
 						gxTv_Sdtgxpl_ChartDataPostInfo_Objectname = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "QueryInfo") )
 					{
@@ -118,13 +118,13 @@ namespace GXplorer.Services
 						}
 						if ( ! ( ( oReader.IsSimple != 0 ) && ( oReader.AttributeCount == 0 ) ) )
 						{
-							GXSoapError = (short)(gxTv_Sdtgxpl_ChartDataPostInfo_Queryinfo.readxml(oReader, "QueryInfo"));
+							GXSoapError = gxTv_Sdtgxpl_ChartDataPostInfo_Queryinfo.readxml(oReader, "QueryInfo");
 						}
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "AppSettings") )
 					{
@@ -134,13 +134,13 @@ namespace GXplorer.Services
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							GXSoapError = (short)(gxTv_Sdtgxpl_ChartDataPostInfo_Appsettings.readxmlcollection(oReader, "AppSettings", "Item"));
+							GXSoapError = gxTv_Sdtgxpl_ChartDataPostInfo_Appsettings.readxmlcollection(oReader, "AppSettings", "Item");
 						}
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "RuntimeFields") )
 					{
@@ -150,13 +150,13 @@ namespace GXplorer.Services
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							GXSoapError = (short)(gxTv_Sdtgxpl_ChartDataPostInfo_Runtimefields.readxmlcollection(oReader, "RuntimeFields", "Item"));
+							GXSoapError = gxTv_Sdtgxpl_ChartDataPostInfo_Runtimefields.readxmlcollection(oReader, "RuntimeFields", "Item");
 						}
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "RuntimeParameters") )
 					{
@@ -166,22 +166,22 @@ namespace GXplorer.Services
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							GXSoapError = (short)(gxTv_Sdtgxpl_ChartDataPostInfo_Runtimeparameters.readxmlcollection(oReader, "RuntimeParameters", "Item"));
+							GXSoapError = gxTv_Sdtgxpl_ChartDataPostInfo_Runtimeparameters.readxmlcollection(oReader, "RuntimeParameters", "Item");
 						}
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ChartType") )
 					{
 						gxTv_Sdtgxpl_ChartDataPostInfo_Charttype = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ChartFormat") )
 					{
@@ -191,103 +191,103 @@ namespace GXplorer.Services
 						}
 						if ( ! ( ( oReader.IsSimple != 0 ) && ( oReader.AttributeCount == 0 ) ) )
 						{
-							GXSoapError = (short)(gxTv_Sdtgxpl_ChartDataPostInfo_Chartformat.readxml(oReader, "ChartFormat"));
+							GXSoapError = gxTv_Sdtgxpl_ChartDataPostInfo_Chartformat.readxml(oReader, "ChartFormat");
 						}
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "FontFamily") )
 					{
 						gxTv_Sdtgxpl_ChartDataPostInfo_Fontfamily = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "FontColor") )
 					{
 						gxTv_Sdtgxpl_ChartDataPostInfo_Fontcolor = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "FontSize") )
 					{
 						gxTv_Sdtgxpl_ChartDataPostInfo_Fontsize = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "RotateNames") )
 					{
 						gxTv_Sdtgxpl_ChartDataPostInfo_Rotatenames = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ShowValues") )
 					{
 						gxTv_Sdtgxpl_ChartDataPostInfo_Showvalues = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "AllowAxesOrderChange") )
 					{
-						gxTv_Sdtgxpl_ChartDataPostInfo_Allowaxesorderchange = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
+						gxTv_Sdtgxpl_ChartDataPostInfo_Allowaxesorderchange = (StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0);
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "UseCache") )
 					{
-						gxTv_Sdtgxpl_ChartDataPostInfo_Usecache = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
+						gxTv_Sdtgxpl_ChartDataPostInfo_Usecache = (StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0);
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "XAxisTitle") )
 					{
 						gxTv_Sdtgxpl_ChartDataPostInfo_Xaxistitle = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "YAxisTitle") )
 					{
 						gxTv_Sdtgxpl_ChartDataPostInfo_Yaxistitle = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Width") )
 					{
 						gxTv_Sdtgxpl_ChartDataPostInfo_Width = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
@@ -324,7 +324,7 @@ namespace GXplorer.Services
 			}
 			else
 			{
-				sNameSpace = StringUtil.Right( sNameSpace, (short)(StringUtil.Len( sNameSpace)-10));
+				sNameSpace = StringUtil.Right( sNameSpace, StringUtil.Len( sNameSpace)-10);
 			}
 			oWriter.WriteElement("ApplicationNamespace", StringUtil.RTrim( gxTv_Sdtgxpl_ChartDataPostInfo_Applicationnamespace));
 			if ( StringUtil.StrCmp(sNameSpace, "GXplorerServices") != 0 )

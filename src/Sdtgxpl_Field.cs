@@ -110,8 +110,8 @@ namespace GXplorer.Services
 			// reading any further.
 			if ( oReader.IsSimple == 0 )
 			{
-				GXSoapError = (short)(oReader.Read());
-				nOutParmCount = (short)(0);
+				GXSoapError = oReader.Read();
+				nOutParmCount = 0;
 				// Loop until the closing tag that matches the element this read started on. A
 				// start tag with the same name as the outer element still counts as a child,
 				// because its NodeType is ELEMENT. The loop also stops as soon as a read returns a
@@ -120,62 +120,62 @@ namespace GXplorer.Services
 				{
 					// Each pass has to match at least one known child element. If none matches,
 					// readOk stays 0 and the pass is reported as an error below.
-					readOk = (short)(0);
+					readOk = 0;
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Name") )
 					{
 						gxTv_Sdtgxpl_Field_Name = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Caption") )
 					{
 						gxTv_Sdtgxpl_Field_Caption = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "DataField") )
 					{
 						gxTv_Sdtgxpl_Field_Datafield = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "GXType") )
 					{
 						gxTv_Sdtgxpl_Field_Gxtype = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IsGroupingField") )
 					{
 						// Only the exact text "true" or "1" yields true. Any other text, including
 						// "True" or an empty element, reads as false.
-						gxTv_Sdtgxpl_Field_Isgroupingfield = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
+						gxTv_Sdtgxpl_Field_Isgroupingfield = (StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0);
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IsQuantityField") )
 					{
-						gxTv_Sdtgxpl_Field_Isquantityfield = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
+						gxTv_Sdtgxpl_Field_Isquantityfield = (StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0);
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Grouping") )
 					{
@@ -188,67 +188,67 @@ namespace GXplorer.Services
 						// written back out.
 						if ( ! ( ( oReader.IsSimple != 0 ) && ( oReader.AttributeCount == 0 ) ) )
 						{
-							GXSoapError = (short)(gxTv_Sdtgxpl_Field_Grouping.readxml(oReader, "Grouping"));
+							GXSoapError = gxTv_Sdtgxpl_Field_Grouping.readxml(oReader, "Grouping");
 						}
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IsPercentage") )
 					{
-						gxTv_Sdtgxpl_Field_Ispercentage = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
+						gxTv_Sdtgxpl_Field_Ispercentage = (StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0);
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "IsClientSideFormula") )
 					{
-						gxTv_Sdtgxpl_Field_Isclientsideformula = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
+						gxTv_Sdtgxpl_Field_Isclientsideformula = (StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0);
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ClientSideFormula") )
 					{
 						gxTv_Sdtgxpl_Field_Clientsideformula = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Subtotals") )
 					{
 						gxTv_Sdtgxpl_Field_Subtotals = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "CanDragToPages") )
 					{
 						gxTv_Sdtgxpl_Field_Candragtopages = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Style") )
 					{
 						gxTv_Sdtgxpl_Field_Style = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ConditionalStyles") )
 					{
@@ -262,13 +262,13 @@ namespace GXplorer.Services
 						// but empty.
 						if ( oReader.IsSimple == 0 )
 						{
-							GXSoapError = (short)(gxTv_Sdtgxpl_Field_Conditionalstyles.readxmlcollection(oReader, "ConditionalStyles", "Item"));
+							GXSoapError = gxTv_Sdtgxpl_Field_Conditionalstyles.readxmlcollection(oReader, "ConditionalStyles", "Item");
 						}
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ValuesStyles") )
 					{
@@ -278,13 +278,13 @@ namespace GXplorer.Services
 						}
 						if ( oReader.IsSimple == 0 )
 						{
-							GXSoapError = (short)(gxTv_Sdtgxpl_Field_Valuesstyles.readxmlcollection(oReader, "ValuesStyles", "Item"));
+							GXSoapError = gxTv_Sdtgxpl_Field_Valuesstyles.readxmlcollection(oReader, "ValuesStyles", "Item");
 						}
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Axis") )
 					{
@@ -294,31 +294,31 @@ namespace GXplorer.Services
 						}
 						if ( ! ( ( oReader.IsSimple != 0 ) && ( oReader.AttributeCount == 0 ) ) )
 						{
-							GXSoapError = (short)(gxTv_Sdtgxpl_Field_Axis.readxml(oReader, "Axis"));
+							GXSoapError = gxTv_Sdtgxpl_Field_Axis.readxml(oReader, "Axis");
 						}
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Picture") )
 					{
 						gxTv_Sdtgxpl_Field_Picture = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Color") )
 					{
 						gxTv_Sdtgxpl_Field_Color = oReader.Value;
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "ExpandCollapse") )
 					{
@@ -328,13 +328,13 @@ namespace GXplorer.Services
 						}
 						if ( ! ( ( oReader.IsSimple != 0 ) && ( oReader.AttributeCount == 0 ) ) )
 						{
-							GXSoapError = (short)(gxTv_Sdtgxpl_Field_Expandcollapse.readxml(oReader, "ExpandCollapse"));
+							GXSoapError = gxTv_Sdtgxpl_Field_Expandcollapse.readxml(oReader, "ExpandCollapse");
 						}
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Order") )
 					{
@@ -344,13 +344,13 @@ namespace GXplorer.Services
 						}
 						if ( ! ( ( oReader.IsSimple != 0 ) && ( oReader.AttributeCount == 0 ) ) )
 						{
-							GXSoapError = (short)(gxTv_Sdtgxpl_Field_Order.readxml(oReader, "Order"));
+							GXSoapError = gxTv_Sdtgxpl_Field_Order.readxml(oReader, "Order");
 						}
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					if ( StringUtil.StrCmp2( oReader.LocalName, "Filter") )
 					{
@@ -360,13 +360,13 @@ namespace GXplorer.Services
 						}
 						if ( ! ( ( oReader.IsSimple != 0 ) && ( oReader.AttributeCount == 0 ) ) )
 						{
-							GXSoapError = (short)(gxTv_Sdtgxpl_Field_Filter.readxml(oReader, "Filter"));
+							GXSoapError = gxTv_Sdtgxpl_Field_Filter.readxml(oReader, "Filter");
 						}
 						if ( GXSoapError > 0 )
 						{
-							readOk = (short)(1);
+							readOk = 1;
 						}
-						GXSoapError = (short)(oReader.Read());
+						GXSoapError = oReader.Read();
 					}
 					// This counts the passes through the loop, so a failure can report the
 					// position of the child where reading stopped.
@@ -413,7 +413,7 @@ namespace GXplorer.Services
 			}
 			else
 			{
-				sNameSpace = StringUtil.Right( sNameSpace, (short)(StringUtil.Len( sNameSpace)-10));
+				sNameSpace = StringUtil.Right( sNameSpace, StringUtil.Len( sNameSpace)-10);
 			}
 			// Trailing spaces are trimmed on write, so values do not round-trip with trailing
 			// whitespace.

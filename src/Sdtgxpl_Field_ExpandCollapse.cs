@@ -73,7 +73,7 @@ namespace GXplorer.Services
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-			GXSoapError = (short)(oReader.Read());
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// The type holds no members, so any child element is unknown and ends the read.
 			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && (GXSoapError > 0) )

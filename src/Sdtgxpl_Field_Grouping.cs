@@ -107,7 +107,7 @@ namespace GXplorer.Services
 			sTagName = oReader.Name;
 			if (oReader.IsSimple == 0)
 			{
-			GXSoapError = (short)(oReader.Read());
+			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// Loop until the closing tag that matches the start tag, or until the reader reports
 			// end or error (GXSoapError <= 0). A NodeType of ELEMENT with the same name is a nested start
@@ -122,12 +122,12 @@ namespace GXplorer.Services
 			{
 				// Only the exact strings "true" or "1" give true. Any other text, including "True"
 				// or an empty value, gives false.
-				gxTv_Sdtgxpl_Field_Grouping_Groupbyyear = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
+				gxTv_Sdtgxpl_Field_Grouping_Groupbyyear = (StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0);
 				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GXSoapError = (short)(oReader.Read());
+				GXSoapError = oReader.Read();
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "YearTitle") )
@@ -137,17 +137,17 @@ namespace GXplorer.Services
 				{
 					readOk = 1;
 				}
-				GXSoapError = (short)(oReader.Read());
+				GXSoapError = oReader.Read();
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "GroupBySemester") )
 			{
-				gxTv_Sdtgxpl_Field_Grouping_Groupbysemester = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
+				gxTv_Sdtgxpl_Field_Grouping_Groupbysemester = (StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0);
 				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GXSoapError = (short)(oReader.Read());
+				GXSoapError = oReader.Read();
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "SemesterTitle") )
@@ -157,17 +157,17 @@ namespace GXplorer.Services
 				{
 					readOk = 1;
 				}
-				GXSoapError = (short)(oReader.Read());
+				GXSoapError = oReader.Read();
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "GroupByQuarter") )
 			{
-				gxTv_Sdtgxpl_Field_Grouping_Groupbyquarter = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
+				gxTv_Sdtgxpl_Field_Grouping_Groupbyquarter = (StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0);
 				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GXSoapError = (short)(oReader.Read());
+				GXSoapError = oReader.Read();
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "QuarterTitle") )
@@ -177,17 +177,17 @@ namespace GXplorer.Services
 				{
 					readOk = 1;
 				}
-				GXSoapError = (short)(oReader.Read());
+				GXSoapError = oReader.Read();
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "GroupByMonth") )
 			{
-				gxTv_Sdtgxpl_Field_Grouping_Groupbymonth = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
+				gxTv_Sdtgxpl_Field_Grouping_Groupbymonth = (StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0);
 				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GXSoapError = (short)(oReader.Read());
+				GXSoapError = oReader.Read();
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "MonthTitle") )
@@ -197,17 +197,17 @@ namespace GXplorer.Services
 				{
 					readOk = 1;
 				}
-				GXSoapError = (short)(oReader.Read());
+				GXSoapError = oReader.Read();
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "GroupByDayOfWeek") )
 			{
-				gxTv_Sdtgxpl_Field_Grouping_Groupbydayofweek = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
+				gxTv_Sdtgxpl_Field_Grouping_Groupbydayofweek = (StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0);
 				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GXSoapError = (short)(oReader.Read());
+				GXSoapError = oReader.Read();
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "DayOfWeekTitle") )
@@ -217,17 +217,17 @@ namespace GXplorer.Services
 				{
 					readOk = 1;
 				}
-				GXSoapError = (short)(oReader.Read());
+				GXSoapError = oReader.Read();
 			}
 
 			if ( StringUtil.StrCmp2(oReader.LocalName, "HideValue") )
 			{
-				gxTv_Sdtgxpl_Field_Grouping_Hidevalue = (bool)(Convert.ToBoolean(((StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0) ? 1 : 0)));
+				gxTv_Sdtgxpl_Field_Grouping_Hidevalue = (StringUtil.StrCmp(oReader.Value, "true")==0)||(StringUtil.StrCmp(oReader.Value, "1")==0);
 				if ( GXSoapError > 0 )
 				{
 					readOk = 1;
 				}
-				GXSoapError = (short)(oReader.Read());
+				GXSoapError = oReader.Read();
 			}
 			nOutParmCount = (short)(nOutParmCount + 1);
 			// readOk stays 0 only when no known element name matched on this pass. Any unknown
@@ -272,7 +272,7 @@ namespace GXplorer.Services
 			}
 			else
 			{
-				sNameSpace = StringUtil.Right( sNameSpace, (short)(StringUtil.Len( sNameSpace)-10));
+				sNameSpace = StringUtil.Right( sNameSpace, StringUtil.Len( sNameSpace)-10);
 			}
 			// Text values are right-trimmed on output, so trailing spaces in a title are not
 			// round-tripped.

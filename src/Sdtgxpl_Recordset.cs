@@ -163,7 +163,7 @@ namespace GXplorer.Services
 			}
 			else
 			{
-				sNameSpace = StringUtil.Right( sNameSpace, (short)(StringUtil.Len( sNameSpace)-10));
+				sNameSpace = StringUtil.Right( sNameSpace, StringUtil.Len( sNameSpace)-10);
 			}
 			oWriter.WriteElement("ErrDsc", StringUtil.RTrim( gxTv_Sdtgxpl_Recordset_Errdsc));
 			// Declares the default namespace explicitly when the caller asked for a different one.
@@ -274,7 +274,7 @@ namespace GXplorer.Services
 				{
 					gxTv_Sdtgxpl_Recordset_Fieldnames = new GxSimpleCollection();
 				}
-				gxTv_Sdtgxpl_Recordset_Fieldnames = (IGxCollection)(value);
+				gxTv_Sdtgxpl_Recordset_Fieldnames = value;
 			}
 
 		}
@@ -331,7 +331,7 @@ namespace GXplorer.Services
 				{
 					gxTv_Sdtgxpl_Recordset_Rows = new GxObjectCollection(context, "gxpl_Row", "GXplorerServices", "Sdtgxpl_Row", "GXplorer.Services");
 				}
-				gxTv_Sdtgxpl_Recordset_Rows = (IGxCollection)(value);
+				gxTv_Sdtgxpl_Recordset_Rows = value;
 			}
 
 		}
