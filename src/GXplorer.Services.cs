@@ -44,7 +44,6 @@ namespace GXplorer.Services
 			// carries it as the default namespace without a prefix.
 			XmlSerializer       oXmlSerializer       = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream oStream          = new System.IO.MemoryStream();
-			System.IO.Stream        oMemStream       = oStream;
 			XmlWriter oXmlWriter;
 			XmlSerializerNamespaces oXmlSerializerNamespaces = new XmlSerializerNamespaces();
 			oXmlSerializerNamespaces.Add(string.Empty, sNameSpace);
@@ -53,7 +52,7 @@ namespace GXplorer.Services
 			// The XML declaration is written only when a header is asked for; the state and name
 			// arguments are not used here.
 			oSettings.OmitXmlDeclaration = ! includeHeader;
-			oXmlWriter = XmlWriter.Create(oMemStream, oSettings);
+			oXmlWriter = XmlWriter.Create(oStream, oSettings);
 
 			oXmlSerializer.Serialize(oXmlWriter, this, oXmlSerializerNamespaces);
 			// The stream is rewound so the reader starts from the first byte written.
@@ -69,18 +68,17 @@ namespace GXplorer.Services
 		{
 			// Empty or blank input leaves every field unchanged, and a null string throws on Trim.
 			if (s.Trim().Length == 0) return;
-			Sdtgxpl_ConditionalStyle Obj;
+			Sdtgxpl_ConditionalStyle deserialized;
 			XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), "GXplorerServices");
 			System.IO.StringReader oStringReader = new System.IO.StringReader(s);
-			Obj = (Sdtgxpl_ConditionalStyle) oXmlSerializer.Deserialize(oStringReader);
+			deserialized = (Sdtgxpl_ConditionalStyle) oXmlSerializer.Deserialize(oStringReader);
 			oStringReader.Close();
 			// The values are copied from a separate deserialized instance into this one, so this
 			// object keeps its own context and calling assembly.
-			Sdtgxpl_ConditionalStyle obj = this;
-			obj.gxTpr_Operator = Obj.gxTpr_Operator;
-			obj.gxTpr_Value1 = Obj.gxTpr_Value1;
-			obj.gxTpr_Value2 = Obj.gxTpr_Value2;
-			obj.gxTpr_Style = Obj.gxTpr_Style;
+			this.gxTpr_Operator = deserialized.gxTpr_Operator;
+			this.gxTpr_Value1 = deserialized.gxTpr_Value1;
+			this.gxTpr_Value2 = deserialized.gxTpr_Value2;
+			this.gxTpr_Style = deserialized.gxTpr_Style;
 		}
 
 		public override Int16 readxml( GeneXus.XML.GXXMLReader oReader ,
@@ -450,14 +448,13 @@ namespace GXplorer.Services
 			string    sXml;
 			XmlSerializer       oXmlSerializer       = new XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream oStream          = new System.IO.MemoryStream();
-			System.IO.Stream        oMemStream       = oStream;
 			XmlWriter oXmlWriter;
 			XmlSerializerNamespaces oXmlSerializerNamespaces = new XmlSerializerNamespaces();
 			oXmlSerializerNamespaces.Add(string.Empty, sNameSpace);
 
 			XmlWriterSettings oSettings = new XmlWriterSettings();
 			oSettings.OmitXmlDeclaration = ! includeHeader;
-			oXmlWriter = XmlWriter.Create(oMemStream, oSettings);
+			oXmlWriter = XmlWriter.Create(oStream, oSettings);
 
 			oXmlSerializer.Serialize(oXmlWriter, this, oXmlSerializerNamespaces);
 			oStream.Seek(0, System.IO.SeekOrigin.Begin);
@@ -472,17 +469,16 @@ namespace GXplorer.Services
 		{
 			// Empty or blank input leaves every field unchanged, and a null string throws on Trim.
 			if (s.Trim().Length == 0) return;
-			Sdtgxpl_ValueStyle Obj;
+			Sdtgxpl_ValueStyle deserialized;
 			XmlSerializer oXmlSerializer = new XmlSerializer(this.GetType(), "GXplorerServices");
 			System.IO.StringReader oStringReader = new System.IO.StringReader(s);
-			Obj = (Sdtgxpl_ValueStyle) oXmlSerializer.Deserialize(oStringReader);
+			deserialized = (Sdtgxpl_ValueStyle) oXmlSerializer.Deserialize(oStringReader);
 			oStringReader.Close();
 			// The values are copied from a separate deserialized instance into this one, so this
 			// object keeps its own context and calling assembly.
-			Sdtgxpl_ValueStyle obj = this;
-			obj.gxTpr_Value = Obj.gxTpr_Value;
-			obj.gxTpr_Style = Obj.gxTpr_Style;
-			obj.gxTpr_Propagate = Obj.gxTpr_Propagate;
+			this.gxTpr_Value = deserialized.gxTpr_Value;
+			this.gxTpr_Style = deserialized.gxTpr_Style;
+			this.gxTpr_Propagate = deserialized.gxTpr_Propagate;
 		}
 
 		public override Int16 readxml( GeneXus.XML.GXXMLReader oReader ,

@@ -95,12 +95,11 @@ namespace GXplorer.Services
 
          deserialized = (SdtQueryViewerItemClickData)(ser.Deserialize(reader));
          reader.Close();
-         SdtQueryViewerItemClickData sdt = this;
-         sdt.gxTpr_Name = deserialized.gxTpr_Name;
-         sdt.gxTpr_Axis = deserialized.gxTpr_Axis;
-         sdt.gxTpr_Value = deserialized.gxTpr_Value;
-         sdt.gxTpr_Context = deserialized.gxTpr_Context;
-         sdt.gxTpr_Filters = deserialized.gxTpr_Filters;
+         this.gxTpr_Name = deserialized.gxTpr_Name;
+         this.gxTpr_Axis = deserialized.gxTpr_Axis;
+         this.gxTpr_Value = deserialized.gxTpr_Value;
+         this.gxTpr_Context = deserialized.gxTpr_Context;
+         this.gxTpr_Filters = deserialized.gxTpr_Filters;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,string sName )
@@ -598,9 +597,8 @@ namespace GXplorer.Services
 
          deserialized = (SdtQueryViewerItemClickData_Element)(ser.Deserialize(reader));
          reader.Close();
-         SdtQueryViewerItemClickData_Element sdt = this;
-         sdt.gxTpr_Name = deserialized.gxTpr_Name;
-         sdt.gxTpr_Values = deserialized.gxTpr_Values;
+         this.gxTpr_Name = deserialized.gxTpr_Name;
+         this.gxTpr_Values = deserialized.gxTpr_Values;
       }
 
       public override short readxml( GeneXus.XML.GXXMLReader oReader ,string sName )

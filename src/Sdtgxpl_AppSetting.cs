@@ -48,10 +48,9 @@ namespace GXplorer.Services
 			// whole text can be read back as the result.
 			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(this.GetType(), sNameSpace);
 			System.IO.MemoryStream stream = new System.IO.MemoryStream();
-			System.IO.MemoryStream tw = stream;
 			System.Xml.XmlWriterSettings settings = new XmlWriterSettings();
 			settings.OmitXmlDeclaration = !(includeHeader);
-			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(tw, settings);
+			System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(stream, settings);
 			System.Xml.Serialization.XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
 			ns.Add(String.Empty, sNameSpace);
 			serializer.Serialize(writer, this, ns);
@@ -80,9 +79,8 @@ namespace GXplorer.Services
 			deserialized = (Sdtgxpl_AppSetting)serializer.Deserialize(reader);
 
 			sr.Close();
-			Sdtgxpl_AppSetting obj = this;
-			obj.gxTpr_Key = deserialized.gxTpr_Key;
-			obj.gxTpr_Value = deserialized.gxTpr_Value;
+			this.gxTpr_Key = deserialized.gxTpr_Key;
+			this.gxTpr_Value = deserialized.gxTpr_Value;
 		}
 
 		/// <summary>

@@ -78,26 +78,25 @@ namespace GXplorer.Services
 			// The namespace is fixed to "GXplorerServices" here, unlike ToXml, which takes it as a
 			// parameter. XML written under a different namespace may therefore not deserialize.
 			XmlSerializer ser = new XmlSerializer(this.GetType(), "GXplorerServices");
-			Sdtgxpl_Field_Grouping sdt;
+			Sdtgxpl_Field_Grouping deserialized;
 			System.IO.StringReader stringReader = new System.IO.StringReader(s);
 
-			sdt = (Sdtgxpl_Field_Grouping)(ser.Deserialize(stringReader));
+			deserialized = (Sdtgxpl_Field_Grouping)(ser.Deserialize(stringReader));
 			stringReader.Close();
 			// Values are copied field by field into this instance because deserialization builds a
 			// separate object. Any new property must be added here too, or FromXml will silently
 			// drop it.
-			Sdtgxpl_Field_Grouping cloner = this;
-			cloner.gxTpr_Groupbyyear = sdt.gxTpr_Groupbyyear;
-			cloner.gxTpr_Yeartitle = sdt.gxTpr_Yeartitle;
-			cloner.gxTpr_Groupbysemester = sdt.gxTpr_Groupbysemester;
-			cloner.gxTpr_Semestertitle = sdt.gxTpr_Semestertitle;
-			cloner.gxTpr_Groupbyquarter = sdt.gxTpr_Groupbyquarter;
-			cloner.gxTpr_Quartertitle = sdt.gxTpr_Quartertitle;
-			cloner.gxTpr_Groupbymonth = sdt.gxTpr_Groupbymonth;
-			cloner.gxTpr_Monthtitle = sdt.gxTpr_Monthtitle;
-			cloner.gxTpr_Groupbydayofweek = sdt.gxTpr_Groupbydayofweek;
-			cloner.gxTpr_Dayofweektitle = sdt.gxTpr_Dayofweektitle;
-			cloner.gxTpr_Hidevalue = sdt.gxTpr_Hidevalue;
+			this.gxTpr_Groupbyyear = deserialized.gxTpr_Groupbyyear;
+			this.gxTpr_Yeartitle = deserialized.gxTpr_Yeartitle;
+			this.gxTpr_Groupbysemester = deserialized.gxTpr_Groupbysemester;
+			this.gxTpr_Semestertitle = deserialized.gxTpr_Semestertitle;
+			this.gxTpr_Groupbyquarter = deserialized.gxTpr_Groupbyquarter;
+			this.gxTpr_Quartertitle = deserialized.gxTpr_Quartertitle;
+			this.gxTpr_Groupbymonth = deserialized.gxTpr_Groupbymonth;
+			this.gxTpr_Monthtitle = deserialized.gxTpr_Monthtitle;
+			this.gxTpr_Groupbydayofweek = deserialized.gxTpr_Groupbydayofweek;
+			this.gxTpr_Dayofweektitle = deserialized.gxTpr_Dayofweektitle;
+			this.gxTpr_Hidevalue = deserialized.gxTpr_Hidevalue;
 		}
 
 		public override short readxml(GeneXus.XML.GXXMLReader oReader, string sName)

@@ -61,10 +61,9 @@ namespace GXplorer.Services
 			reader.Close();
 			// Copies the parsed values into this instance, so existing references to it see the
 			// new data.
-			Sdtgxpl_Recordset sdt = this;
-			sdt.gxTpr_Errdsc = deserialized.gxTpr_Errdsc;
-			sdt.gxTpr_Fieldnames = deserialized.gxTpr_Fieldnames;
-			sdt.gxTpr_Rows = deserialized.gxTpr_Rows;
+			this.gxTpr_Errdsc = deserialized.gxTpr_Errdsc;
+			this.gxTpr_Fieldnames = deserialized.gxTpr_Fieldnames;
+			this.gxTpr_Rows = deserialized.gxTpr_Rows;
 			return;
 		}
 
