@@ -292,7 +292,7 @@ namespace GXplorer.Services
 					nOutParmCount = (short)(nOutParmCount + 1);
 					if ( readOk == 0 )
 					{
-						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( );
+						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}

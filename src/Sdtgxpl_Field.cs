@@ -375,7 +375,7 @@ namespace GXplorer.Services
 					{
 						// Errors are appended to the context's SOAP error text rather than
 						// replacing it, so messages from nested readers are kept.
-						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + "" + StringUtil.NewLine( );
+						context.sSOAPErrMsg = context.sSOAPErrMsg + "Error reading " + sTagName + StringUtil.NewLine( );
 						// The error is returned as the negated pass count. For example, an unknown
 						// child met on the third pass gives -3, and the caller can tell it apart from
 						// the positive success codes.
