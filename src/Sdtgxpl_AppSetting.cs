@@ -90,45 +90,45 @@ namespace GXplorer.Services
 		/// </summary>
 		public override short readxml( GeneXus.XML.GXXMLReader oReader , string sName )
 		{
-			short RETURN_VALUE = 1;
+			short GXSoapError = 1;
 			sTagName = oReader.Name;
 			if ( oReader.IsSimple == 0 )
 			{
-				RETURN_VALUE = oReader.Read();
+				GXSoapError = oReader.Read();
 				nOutParmCount = 0;
 				// Loops until the closing tag of the start element comes back, which is a node
 				// with the same name that is not an element start, or until the reader runs out.
-				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && ( RETURN_VALUE > 0 ) )
+				while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && ( GXSoapError > 0 ) )
 				{
 					readOk = 0;
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Key") )
 					{
 						gxTv_Sdtgxpl_AppSetting_Key = oReader.Value ;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					if ( StringUtil.StrCmp2(oReader.LocalName, "Value") )
 					{
 						gxTv_Sdtgxpl_AppSetting_Value = oReader.Value ;
-						if ( RETURN_VALUE > 0 )
+						if ( GXSoapError > 0 )
 						{
 							readOk = 1;
 						}
-						RETURN_VALUE = oReader.Read() ;
+						GXSoapError = oReader.Read() ;
 					}
 					// Counts the passes, so the error code tells on which pass reading failed.
 					nOutParmCount = (short)(nOutParmCount+1);
 					if ( readOk == 0 )
 					{
 						context.sSOAPErrMsg = context.sSOAPErrMsg+"Error reading "+sTagName+StringUtil.NewLine( ) ;
-						RETURN_VALUE = (short)(nOutParmCount*-1);
+						GXSoapError = (short)(nOutParmCount*-1);
 					}
 				}
 			}
-			return RETURN_VALUE ;
+			return GXSoapError ;
 		}
 
 		public override void writexml(GeneXus.XML.GXXMLWriter oWriter, string sName, string sNameSpace)
