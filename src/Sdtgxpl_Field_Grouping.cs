@@ -109,8 +109,8 @@ namespace GXplorer.Services
 			GXSoapError = oReader.Read();
 			nOutParmCount = 0;
 			// Loop until the closing tag that matches the start tag, or until the reader reports
-			// end or error (GXSoapError <= 0). A NodeType of ELEMENT with the same name is a nested start
-			// element, so the loop keeps going past it.
+			// end or error (GXSoapError <= 0). An ELEMENT node with the same name is a nested
+			// start element, so the loop keeps going past it.
 			while ( ( ( StringUtil.StrCmp(oReader.Name, sTagName) != 0 ) || ( oReader.NodeType == GXXMLReader.ELEMENT ) ) && (GXSoapError > 0) )
 			{
 				readOk = 0;
